@@ -86,7 +86,8 @@ namespace FDR_Calculator
         /// multiplier rises from the smallest value on day 1 toward 1.0, and at 1.0 the rain no
         /// longer reduces the index. Heavier rain bands take more days to reach 1.0: the lowest
         /// band gets there after 2 days and the top band only after 20. The rainfall bounds use
-        /// strict comparisons on both sides. The rule blocks are independent ifs rather than
+        /// strict comparisons on both sides, except that the lowest band includes a rainfall of 0,
+        /// so dry weather is scaled too. The rule blocks are independent ifs rather than
         /// else-ifs, and since none of their conditions overlap, their order does not change the
         /// result.
         /// </summary>
@@ -94,16 +95,16 @@ namespace FDR_Calculator
         {
             #region FDI and Rain Chart
             // Light rain on the day before gives 70% of windFactor.
-            if (rain > 0 & rain < 2.7 & daysrain == 1)
+            if (rain >= 0 & rain < 2.7 & daysrain == 1)
             {
                 // For example, a windFactor of 57.1 gives an fdi of about 40.
                 fdi = windFactor * .7;
             }
-            if (rain > 0 & rain < 2.7 & daysrain == 2)
+            if (rain >= 0 & rain < 2.7 & daysrain == 2)
             {
                 fdi = windFactor * .9;
             }
-            if (rain > 0 & rain < 2.7 & daysrain > 2)
+            if (rain >= 0 & rain < 2.7 & daysrain > 2)
             {
                 fdi = windFactor * 1.0;
             }

@@ -40,12 +40,14 @@ namespace FDR_Calculator_Mobile.Tests
         }
 
         /// <summary>
-        /// Edges of FDICalc's rules: the wind band that starts at 9, the rain-chart rows that meet
-        /// between 2 and 3 mm, and the zero day-1 multiplier from 38.5 mm up.
+        /// Edges of FDICalc's rules: the wind band that starts at 9, a dry spell with no rainfall,
+        /// the rain-chart rows that meet between 2 and 3 mm, and the zero day-1 multiplier from
+        /// 38.5 mm up.
         /// </summary>
         [Theory]
         [InlineData(8, 3, 1, 60)]
         [InlineData(9, 3, 1, 65)]
+        [InlineData(20, 3, 0, 70)]
         [InlineData(20, 1, 2, 49)]
         [InlineData(20, 1, 3, 42)]
         [InlineData(50, 1, 40, 0)]
