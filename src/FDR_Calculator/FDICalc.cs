@@ -678,22 +678,15 @@ namespace FDR_Calculator
         public static int calculateDiscomfort(int temp, int hum)
         {
             //discomfort index calculation
-            double basishumidity = (double)hum / 100.0;
-            double basistemp = (double)temp;
-            double discomfPart1 = (basishumidity * basistemp);
-            double discomfPart2 = (2.0 * basistemp);
+            double basishumidity = hum / 100.0;
+            double discomfPart1 = (basishumidity * temp);
+            double discomfPart2 = (2.0 * temp);
             double discomfPart3 = (discomfPart1 + discomfPart2 + 24.0);
-            double discomfPart4;
-			// The division is done in double; written as the integer expression 5 / 9 it would be
-			// zero.
-			double calc6 = (5.0 / 9.0);
-            double dicomfPart5 = (calc6 * (discomfPart3 - 32.0));
-			// This is the same round-half-to-even rounding that calculateFDI uses.
-			discomfPart4 = Math.Round(dicomfPart5);
-
-            int discomfort2 = (int)discomfPart4;
-
-            return (discomfort2);
+            // The division is done in double; written as the integer expression 5 / 9 it would be
+            // zero.
+            double dicomfPart5 = ((5.0 / 9.0) * (discomfPart3 - 32.0));
+            // This is the same round-half-to-even rounding that calculateFDI uses.
+            return (int)Math.Round(dicomfPart5);
         }
 
     }
