@@ -684,9 +684,9 @@ namespace FDR_Calculator
             double discomfPart3 = (discomfPart1 + discomfPart2 + 24.0);
             // The division is done in double; written as the integer expression 5 / 9 it would be
             // zero.
-            double dicomfPart5 = ((5.0 / 9.0) * (discomfPart3 - 32.0));
+            double discomfPart4 = ((5.0 / 9.0) * (discomfPart3 - 32.0));
             // This is the same round-half-to-even rounding that calculateFDI uses.
-            return (int)Math.Round(dicomfPart5);
+            return (int)Math.Round(discomfPart4);
         }
 
     }
